@@ -1,0 +1,68 @@
+using System;
+using System.Windows.Forms;
+
+namespace Takti
+{
+    public partial class FormAsetukset : Form
+    {
+        public FormAsetukset()
+        {
+            InitializeComponent();
+        }
+
+        private void checkBoxLisaaMyohastymisaikaAutomaattisesti_CheckedChanged(object sender, EventArgs e)
+        {
+            // jos oppitunti on jo alkanut oppilas myöhästyy automaattisesti
+            if (checkBoxLisaaMyohastymisaikaAutomaattisesti.Checked == true)
+            {
+                checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen.Enabled = true;
+
+                aktivoiJosTarpeellistaTextBoxMyohastymisajanAsetuksenViive();
+            }
+            else
+            {
+                checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen.Enabled = false;
+
+                aktivoiJosTarpeellistaTextBoxMyohastymisajanAsetuksenViive();
+                // The grace-time box is forced off even when its own checkbox stays ticked, so it
+                // is usable only while both checkboxes are enabled and checked.
+                textBoxMyohastymisajanAsetuksenViive.Enabled = false;
+            }
+        }
+
+        /// <summary>
+        /// Enables the grace-time box exactly when the grace checkbox is ticked; its enabled state
+        /// is not consulted.
+        /// </summary>
+        private void aktivoiJosTarpeellistaTextBoxMyohastymisajanAsetuksenViive()
+        {
+            if (checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen.Checked == true)
+            {
+                textBoxMyohastymisajanAsetuksenViive.Enabled = true;
+            }
+            else
+            {
+                textBoxMyohastymisajanAsetuksenViive.Enabled = false;
+            }
+        }
+
+        private void buttonTallenna_Click(object sender, EventArgs e)
+        {
+            // Closes without reading or storing any field, the same as cancel.
+            Close();
+        }
+
+        private void buttonPeruuta_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// The grace checkbox starts disabled and is enabled only by the automatic-late checkbox.
+        /// </summary>
+        private void checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen_CheckedChanged(object sender, EventArgs e)
+        {
+            aktivoiJosTarpeellistaTextBoxMyohastymisajanAsetuksenViive();
+        }
+    }
+}
