@@ -1,0 +1,222 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Takti.Tests
+{
+    /// <summary>
+    /// Jokainen testi kulkee ohjelman omien luokkien läpi niin kuin ohjelma ne yhdistää:
+    /// kirjautumisikkuna avaa tuntinäkymän, ja tuntinäkymä pitää oppilaskortit.
+    /// </summary>
+    public class TaktiTests
+    {
+        /// <summary>Hakee lomakkeen tai kortin yksityisen kentän (kontrolli, valikon kohta) nimellä.</summary>
+        internal static T Hae<T>(object omistaja, string nimi)
+        {
+            return (T)omistaja.GetType().GetField(nimi, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(omistaja);
+        }
+
+        /// <summary>Toimii, kun modaalinen ikkuna tyyppiä T on auki ja sen viestisilmukka pyörii.</summary>
+        internal static void KunIkkunaAukeaa<T>(Action<T> toimi) where T : Form
+        {
+            EventHandler kasittelija = null;
+            kasittelija = (s, e) =>
+            {
+                T ikkuna = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+                if (ikkuna == null) return;
+                Application.Idle -= kasittelija;
+                toimi(ikkuna);
+            };
+            Application.Idle += kasittelija;
+        }
+
+        /// <summary>Pyörittää viestisilmukkaa, kunnes ehto täyttyy tai aikaa on kulunut viisi sekuntia.</summary>
+        internal static void Odota(Func<bool> ehto)
+        {
+            DateTime loppu = DateTime.Now.AddSeconds(5);
+            while (!ehto() && DateTime.Now < loppu)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        internal static FormTuntinakyma AvaaTuntinakyma()
+        {
+            FormTuntinakyma nakyma = new FormTuntinakyma();
+            nakyma.Show();
+            return nakyma;
+        }
+
+        internal static UserControlOppilas LisaaOppilas(FormTuntinakyma nakyma)
+        {
+            Hae<Button>(nakyma, "buttonLisaaOppilas").PerformClick();
+            return Hae<FlowLayoutPanel>(nakyma, "flowLayoutPanelOppilaat").Controls.OfType<UserControlOppilas>().Last();
+        }
+
+        [Fact]
+        public void J1_KaynnistysAvaaKirjautumisikkunanLogoineen()
+        {
+            string otsikko = null;
+            Image logo = null;
+            KunIkkunaAukeaa<FormKirjautuminen>(ikkuna =>
+            {
+                otsikko = ikkuna.Text;
+                logo = Hae<PictureBox>(ikkuna, "pictureBoxTaktilogo").Image;
+                ikkuna.Close();
+            });
+            typeof(FormKirjautuminen).Assembly.EntryPoint.Invoke(null, null);
+            Assert.Equal("Kirjautuminen - Takti", otsikko);
+            Assert.NotNull(logo);
+        }
+
+        [Fact]
+        public void J2_JokainenKirjautuminenAvaaUudenTuntinakymanJaKirjautumisikkunaJaaAuki()
+        {
+            using (FormKirjautuminen kirjautuminen = new FormKirjautuminen())
+            {
+                kirjautuminen.Show();
+                Hae<Button>(kirjautuminen, "buttonKirjaudu").PerformClick();
+                Hae<Button>(kirjautuminen, "buttonKirjaudu").PerformClick();
+                FormTuntinakyma[] nakymat = Application.OpenForms.OfType<FormTuntinakyma>().ToArray();
+                Assert.Equal(2, nakymat.Length);
+                Assert.True(kirjautuminen.Visible);
+                foreach (FormTuntinakyma nakyma in nakymat) nakyma.Dispose();
+            }
+        }
+
+        [Fact]
+        public void J3_OppilaanLisaysJaPoisto()
+        {
+            using (FormTuntinakyma nakyma = AvaaTuntinakyma())
+            {
+                UserControlOppilas oppilas = LisaaOppilas(nakyma);
+                Assert.Equal("Etunimi Sukunimi", Hae<GroupBox>(oppilas, "groupBoxOppilas").Text);
+                Assert.NotNull(Hae<PictureBox>(oppilas, "pictureBoxOppilas").Image);
+
+                Hae<ToolStripMenuItem>(oppilas, "poistaOppilasToolStripMenuItem").PerformClick();
+                Assert.Empty(Hae<FlowLayoutPanel>(nakyma, "flowLayoutPanelOppilaat").Controls);
+                Assert.True(oppilas.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void J4_PaikallaJaPoissaVaihtavatVainLasnaolon()
+        {
+            using (FormTuntinakyma nakyma = AvaaTuntinakyma())
+            {
+                UserControlOppilas oppilas = LisaaOppilas(nakyma);
+                ToolStripMenuItem paikalle = Hae<ToolStripMenuItem>(oppilas, "asetaPaikallaolevaksiToolStripMenuItem");
+                ToolStripMenuItem poissa = Hae<ToolStripMenuItem>(oppilas, "poisTunniltaToolStripMenuItem");
+                Panel plusMiinus = Hae<Panel>(oppilas, "panelPlusMiinus");
+                GroupBox kortti = Hae<GroupBox>(oppilas, "groupBoxOppilas");
+
+                Hae<Button>(oppilas, "buttonPaikalla").PerformClick();
+                Assert.True(oppilas.OnkoPaikalla);
+                Assert.True(plusMiinus.Visible);
+                Assert.Equal(SystemColors.Control, kortti.BackColor);
+                Assert.True(poissa.Available);
+                Assert.False(paikalle.Available);
+
+                Hae<Button>(oppilas, "buttonPlus").PerformClick();
+                oppilas.Myohastymisaika = 4;
+                poissa.PerformClick();
+                Assert.False(oppilas.OnkoPaikalla);
+                Assert.False(plusMiinus.Visible);
+                Assert.Equal(SystemColors.ControlDark, kortti.BackColor);
+                Assert.False(poissa.Available);
+                Assert.True(paikalle.Available);
+                Assert.Equal(1, oppilas.Plussia);
+                Assert.Equal(4, oppilas.Myohastymisaika);
+
+                paikalle.PerformClick();
+                Assert.True(oppilas.OnkoPaikalla);
+                Assert.True(plusMiinus.Visible);
+            }
+        }
+
+        [Fact]
+        public void J5_PlussatJaMiinuksetKasvavatJaVirheellinenTekstiAlkaaAlusta()
+        {
+            using (FormTuntinakyma nakyma = AvaaTuntinakyma())
+            {
+                UserControlOppilas oppilas = LisaaOppilas(nakyma);
+                Hae<Button>(oppilas, "buttonPaikalla").PerformClick();
+                Hae<Button>(oppilas, "buttonPlus").PerformClick();
+                Hae<Button>(oppilas, "buttonPlus").PerformClick();
+                Hae<Button>(oppilas, "buttonMiinus").PerformClick();
+                Assert.Equal(2, oppilas.Plussia);
+                Assert.Equal(1, oppilas.Miinuksia);
+
+                Hae<TextBox>(oppilas, "textBoxMiinuksia").Text = "x";
+                Assert.Equal(-1, oppilas.Miinuksia);
+                Hae<Button>(oppilas, "buttonMiinus").PerformClick();
+                Assert.Equal(1, oppilas.Miinuksia);
+            }
+        }
+
+        [Fact]
+        public void J6_NimenMuokkausVaihtaaKortinOtsikon()
+        {
+            using (FormTuntinakyma nakyma = AvaaTuntinakyma())
+            {
+                UserControlOppilas oppilas = LisaaOppilas(nakyma);
+                Hae<ToolStripMenuItem>(oppilas, "muokkaaOppilaanNimeäToolStripMenuItem").PerformClick();
+                Hae<TextBox>(oppilas, "textBoxEtunimi").Text = "Aino";
+                Hae<TextBox>(oppilas, "textBoxSukunimi").Text = "Virta";
+                Hae<Button>(oppilas, "buttonNimimuutosOK").PerformClick();
+                Assert.Equal("Aino Virta", Hae<GroupBox>(oppilas, "groupBoxOppilas").Text);
+                Assert.False(Hae<Panel>(oppilas, "panelNimimuutos").Visible);
+            }
+        }
+
+        [Theory]
+        [InlineData("5", "Myöh. 5 min.", true)]
+        [InlineData("0", "Myöh. 0 min.", false)]
+        [InlineData("-3", "Myöh. 00 min.", false)]
+        [InlineData("abc", "Myöh. 00 min.", false)]
+        public void J7_MyohastymisaikaKysytaanDialogilla(string syote, string teksti, bool nakyy)
+        {
+            using (FormTuntinakyma nakyma = AvaaTuntinakyma())
+            {
+                UserControlOppilas oppilas = LisaaOppilas(nakyma);
+                KunIkkunaAukeaa<FormKysyMuuttujanArvo>(kysy =>
+                {
+                    Hae<TextBox>(kysy, "textBoxArvo").Text = syote;
+                    Hae<Button>(kysy, "buttonOk").PerformClick();
+                });
+                Hae<ToolStripMenuItem>(oppilas, "asetaMyöhästymisaikaToolStripMenuItem").PerformClick();
+                Label myohastyminen = Hae<Label>(oppilas, "labelMyohastymisteksti");
+                Assert.Equal(teksti, myohastyminen.Text);
+                Assert.Equal(nakyy, myohastyminen.Visible);
+            }
+        }
+
+        [Fact]
+        public void J8_KuvaVaihtuuPudotetullaTiedostollaJaPeruttuDialogiJattaaSen()
+        {
+            string tiedosto = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "takti-testikuva.png");
+            using (Bitmap kuva = new Bitmap(7, 5)) kuva.Save(tiedosto, System.Drawing.Imaging.ImageFormat.Png);
+            using (FormTuntinakyma nakyma = AvaaTuntinakyma())
+            {
+                UserControlOppilas oppilas = LisaaOppilas(nakyma);
+                PictureBox kuvake = Hae<PictureBox>(oppilas, "pictureBoxOppilas");
+                DataObject pudotus = new DataObject(DataFormats.FileDrop, new[] { tiedosto });
+                typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(kuvake, new object[] { new DragEventArgs(pudotus, 0, 0, 0, DragDropEffects.All, DragDropEffects.Move) });
+                Odota(() => kuvake.Image.Size == new Size(7, 5));
+                Assert.Equal(new Size(7, 5), kuvake.Image.Size);
+
+                KunIkkunaAukeaa<Form>(dialogi => dialogi.Close());
+                Hae<ToolStripMenuItem>(oppilas, "vaihdaOppilaanKuvakettaToolStripMenuItem").PerformClick();
+                Assert.Equal(tiedosto, kuvake.ImageLocation);
+                Assert.Equal(new Size(7, 5), kuvake.Image.Size);
+            }
+        }
+    }
+}
