@@ -8,6 +8,15 @@ namespace Takti
         public FormAsetukset()
         {
             InitializeComponent();
+
+            Properties.Settings asetukset = Properties.Settings.Default;
+            textBoxOppitunninPituus.Text = asetukset.OppitunninPituus.ToString();
+            checkBoxLisaaMyohastymisaikaAutomaattisesti.Checked = asetukset.LisaaMyohastymisaikaAutomaattisesti;
+            checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen.Checked = asetukset.MerkitseMyohastyminenVastaTietynAjanJalkeen;
+            textBoxMyohastymisajanAsetuksenViive.Text = asetukset.MyohastymisajanAsetuksenViive.ToString();
+            checkBox1.Checked = asetukset.TallennaIkkunanKokoJaSijainti;
+            // Tallennettu valinta ei välttämättä laukaissut CheckedChanged-tapahtumaa.
+            checkBoxLisaaMyohastymisaikaAutomaattisesti_CheckedChanged(this, EventArgs.Empty);
         }
 
         private void checkBoxLisaaMyohastymisaikaAutomaattisesti_CheckedChanged(object sender, EventArgs e)
@@ -48,7 +57,17 @@ namespace Takti
 
         private void buttonTallenna_Click(object sender, EventArgs e)
         {
-            // Closes without reading or storing any field, the same as cancel.
+            // Aika, joka ei ole muotoa hh:mm:ss, jättää tallennetun arvon ennalleen.
+            Properties.Settings asetukset = Properties.Settings.Default;
+            TimeSpan aika;
+            if (TimeSpan.TryParseExact(textBoxOppitunninPituus.Text, @"hh\:mm\:ss", null, out aika))
+                asetukset.OppitunninPituus = aika;
+            asetukset.LisaaMyohastymisaikaAutomaattisesti = checkBoxLisaaMyohastymisaikaAutomaattisesti.Checked;
+            asetukset.MerkitseMyohastyminenVastaTietynAjanJalkeen = checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen.Checked;
+            if (TimeSpan.TryParseExact(textBoxMyohastymisajanAsetuksenViive.Text, @"hh\:mm\:ss", null, out aika))
+                asetukset.MyohastymisajanAsetuksenViive = aika;
+            asetukset.TallennaIkkunanKokoJaSijainti = checkBox1.Checked;
+            asetukset.Save();
             Close();
         }
 

@@ -96,6 +96,7 @@ namespace Takti
             this.Controls.Add(this.buttonLisaaOppilas);
             this.Name = "FormTuntinakyma";
             this.Text = "Oppitunti - Takti";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormTuntinakyma_FormClosed);
             this.ResumeLayout(false);
 
         }

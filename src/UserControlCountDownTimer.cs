@@ -5,8 +5,6 @@ namespace Takti {
     public class UserControlCountDownTimer : UserControl {
         public UserControlCountDownTimer() {
             InitializeComponent();
-            // The start values are read only here, and are still 0 at this point, so the clock
-            // opens at 00:00:00.
             Seconds = p_startSeconds;
             Minutes = p_startMinutes;
             Hours = p_startHours;
@@ -90,6 +88,7 @@ namespace Takti {
             set {
                 if(value >= 0){
                     p_startHours = value;
+                    Hours = value;
                 }
             }
         }
@@ -103,6 +102,7 @@ namespace Takti {
                     return;
                 }
                 p_startMinutes = value;
+                Minutes = value;
             }
         }
 
@@ -115,6 +115,7 @@ namespace Takti {
                     return;
                 }
                 p_startSeconds = value;
+                Seconds = value;
             }
         }
 
@@ -123,11 +124,10 @@ namespace Takti {
                 return p_hours;
             }
             set {
-                // Out-of-range values are ignored and the old value is kept. Invalidate does not
-                // refresh the label text; UpdateLabel does.
+                // Out-of-range values are ignored and the old value is kept.
                 if(value >= 0) {
                     p_hours = value;
-                    this.Invalidate();
+                    UpdateLabel();
                 }
             }
         }
@@ -141,7 +141,7 @@ namespace Takti {
                     return;
                 }
                 p_minutes = value;
-                this.Invalidate();
+                UpdateLabel();
             }
         }
 
@@ -154,7 +154,7 @@ namespace Takti {
                     return;
                 }
                 p_seconds = value;
-                this.Invalidate();
+                UpdateLabel();
             }
         }
 

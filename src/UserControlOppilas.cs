@@ -22,6 +22,18 @@ namespace Takti
         /// </summary>
         public event HaluaaPoistettavaksi haluaaPoistoon;
 
+        /// <summary>
+        /// Tapahtumapalkki paikallaolevaksi merkitsemistä varten. Oppilastenhallitsija
+        /// voi asettaa oppilaalle myöhästymisajan.
+        /// </summary>
+        /// <param name="paikallaolevaOppilas">Paikallaolevaksi merkityn oppilaan userControl</param>
+        public delegate void MerkitaanPaikallaolevaksi(UserControlOppilas paikallaolevaOppilas);
+
+        /// <summary>
+        /// Laukeaa, kun oppilas merkitään paikallaolevaksi.
+        /// </summary>
+        public event MerkitaanPaikallaolevaksi merkittyPaikalle;
+
         private string p_sukunimi = "Sukunimi";
         private string p_etunimi = "Etunimi";
         private double p_myohastymisaika = 0;
@@ -136,6 +148,9 @@ namespace Takti
 
             poisTunniltaToolStripMenuItem.Visible = true;
             asetaPaikallaolevaksiToolStripMenuItem.Visible = false;
+
+            if (merkittyPaikalle != null)
+                merkittyPaikalle(this);
         }
 
         /// <summary>

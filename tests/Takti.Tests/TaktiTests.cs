@@ -53,6 +53,26 @@ namespace Takti.Tests
             return nakyma;
         }
 
+        /// <summary>Täyttää asetusdialogin kentät ja painaa OK.</summary>
+        internal static void TaytaAsetukset(FormAsetukset asetukset, string pituus, bool automaattinen, bool viiveella, string viive, bool ikkuna)
+        {
+            Hae<TextBox>(asetukset, "textBoxOppitunninPituus").Text = pituus;
+            Hae<CheckBox>(asetukset, "checkBoxLisaaMyohastymisaikaAutomaattisesti").Checked = automaattinen;
+            Hae<CheckBox>(asetukset, "checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen").Checked = viiveella;
+            Hae<TextBox>(asetukset, "textBoxMyohastymisajanAsetuksenViive").Text = viive;
+            Hae<CheckBox>(asetukset, "checkBox1").Checked = ikkuna;
+            Hae<Button>(asetukset, "buttonTallenna").PerformClick();
+        }
+
+        internal static void TallennaAsetukset(string pituus, bool automaattinen, bool viiveella, string viive, bool ikkuna)
+        {
+            using (FormAsetukset asetukset = new FormAsetukset())
+            {
+                asetukset.Show();
+                TaytaAsetukset(asetukset, pituus, automaattinen, viiveella, viive, ikkuna);
+            }
+        }
+
         internal static UserControlOppilas LisaaOppilas(FormTuntinakyma nakyma)
         {
             Hae<Button>(nakyma, "buttonLisaaOppilas").PerformClick();
@@ -216,6 +236,143 @@ namespace Takti.Tests
                 Hae<ToolStripMenuItem>(oppilas, "vaihdaOppilaanKuvakettaToolStripMenuItem").PerformClick();
                 Assert.Equal(tiedosto, kuvake.ImageLocation);
                 Assert.Equal(new Size(7, 5), kuvake.Image.Size);
+            }
+        }
+    
+        [Fact]
+        public void J9_KelloNayttaaPituudenJaLaskeeAlasAikakatkaisuun()
+        {
+            TallennaAsetukset("00:00:02", false, false, "00:03:00", false);
+            using (FormTuntinakyma nakyma = AvaaTuntinakyma())
+            {
+                UserControlCountDownTimer kello = Hae<UserControlCountDownTimer>(nakyma, "userControlCountDownTimerOppitunti");
+                Label kellotaulu = Hae<Label>(kello, "labelClock");
+                Assert.Equal("00:00:02", kellotaulu.Text);
+
+                int aikakatkaisuja = 0;
+                kello.TimeOut += () => aikakatkaisuja++;
+                DateTime alku = DateTime.Now;
+                Hae<Button>(nakyma, "buttonAloitaOppitunti").PerformClick();
+                Odota(() => kellotaulu.Text == "00:00:01");
+                Assert.InRange((DateTime.Now - alku).TotalSeconds, 0.5, 1.8);
+                Odota(() => aikakatkaisuja > 0);
+                Assert.Equal("00:00:00", kellotaulu.Text);
+                Assert.InRange((DateTime.Now - alku).TotalSeconds, 2.5, 4.5);
+
+                Odota(() => aikakatkaisuja > 1);
+                Assert.Equal(1, aikakatkaisuja);
+            }
+        }
+
+        [Fact]
+        public void J10_AsetusdialogiTallentaaOKllaJaPeruutaEiTallenna()
+        {
+            TallennaAsetukset("00:45:00", false, false, "00:03:00", false);
+            using (FormAsetukset asetukset = new FormAsetukset())
+            {
+                asetukset.Show();
+                CheckBox automaattinen = Hae<CheckBox>(asetukset, "checkBoxLisaaMyohastymisaikaAutomaattisesti");
+                CheckBox viiveella = Hae<CheckBox>(asetukset, "checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen");
+                TextBox viive = Hae<TextBox>(asetukset, "textBoxMyohastymisajanAsetuksenViive");
+                Assert.False(viiveella.Enabled);
+                automaattinen.Checked = true;
+                Assert.True(viiveella.Enabled);
+                Assert.False(viive.Enabled);
+                viiveella.Checked = true;
+                Assert.True(viive.Enabled);
+                automaattinen.Checked = false;
+                Assert.False(viiveella.Enabled);
+                Assert.False(viive.Enabled);
+                TaytaAsetukset(asetukset, "01:02:03", true, true, "00:04:00", true);
+            }
+            using (FormAsetukset asetukset = new FormAsetukset())
+            {
+                asetukset.Show();
+                Assert.Equal("01:02:03", Hae<TextBox>(asetukset, "textBoxOppitunninPituus").Text);
+                Assert.Equal("00:04:00", Hae<TextBox>(asetukset, "textBoxMyohastymisajanAsetuksenViive").Text);
+                Assert.True(Hae<TextBox>(asetukset, "textBoxMyohastymisajanAsetuksenViive").Enabled);
+                Assert.True(Hae<CheckBox>(asetukset, "checkBox1").Checked);
+                Hae<TextBox>(asetukset, "textBoxOppitunninPituus").Text = "00:10:00";
+                Hae<CheckBox>(asetukset, "checkBox1").Checked = false;
+                Hae<Button>(asetukset, "buttonPeruuta").PerformClick();
+            }
+            TallennaAsetukset("ei aika", false, true, "00:04:00", true);
+            using (FormAsetukset asetukset = new FormAsetukset())
+            {
+                asetukset.Show();
+                Assert.Equal("01:02:03", Hae<TextBox>(asetukset, "textBoxOppitunninPituus").Text);
+                Assert.True(Hae<CheckBox>(asetukset, "checkBox1").Checked);
+                Assert.True(Hae<CheckBox>(asetukset, "checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen").Checked);
+                Assert.False(Hae<CheckBox>(asetukset, "checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen").Enabled);
+                Assert.False(Hae<TextBox>(asetukset, "textBoxMyohastymisajanAsetuksenViive").Enabled);
+            }
+        }
+
+        [Fact]
+        public void J11_OppitunninPituusAsettaaKellonEnnenTunninAlkua()
+        {
+            TallennaAsetukset("00:30:00", false, false, "00:03:00", false);
+            using (FormTuntinakyma nakyma = AvaaTuntinakyma())
+            {
+                UserControlCountDownTimer kello = Hae<UserControlCountDownTimer>(nakyma, "userControlCountDownTimerOppitunti");
+                Assert.Equal("00:30:00", Hae<Label>(kello, "labelClock").Text);
+
+                KunIkkunaAukeaa<FormAsetukset>(asetukset => TaytaAsetukset(asetukset, "00:20:00", false, false, "00:03:00", false));
+                Hae<Button>(nakyma, "buttonAsetukset").PerformClick();
+                Assert.Equal("00:20:00", Hae<Label>(kello, "labelClock").Text);
+
+                Hae<Button>(nakyma, "buttonAloitaOppitunti").PerformClick();
+                KunIkkunaAukeaa<FormAsetukset>(asetukset => TaytaAsetukset(asetukset, "00:10:00", false, false, "00:03:00", false));
+                Hae<Button>(nakyma, "buttonAsetukset").PerformClick();
+                Assert.Equal(20, kello.startMinutes);
+            }
+        }
+
+        [Fact]
+        public void J11_MyohastymisaikaLisataanAutomaattisestiTunninAlettua()
+        {
+            TallennaAsetukset("00:20:00", true, false, "00:03:00", false);
+            using (FormTuntinakyma nakyma = AvaaTuntinakyma())
+            {
+                UserControlOppilas ennenTuntia = LisaaOppilas(nakyma);
+                Hae<Button>(ennenTuntia, "buttonPaikalla").PerformClick();
+                Assert.Equal(0, ennenTuntia.Myohastymisaika);
+
+                UserControlCountDownTimer kello = Hae<UserControlCountDownTimer>(nakyma, "userControlCountDownTimerOppitunti");
+                Hae<Button>(nakyma, "buttonAloitaOppitunti").PerformClick();
+                kello.Minutes = 13;
+                kello.Seconds = 30;
+                UserControlOppilas myohassa = LisaaOppilas(nakyma);
+                Hae<ToolStripMenuItem>(myohassa, "asetaPaikallaolevaksiToolStripMenuItem").PerformClick();
+                Assert.Equal(6, myohassa.Myohastymisaika);
+
+                TallennaAsetukset("00:20:00", true, true, "00:07:00", false);
+                UserControlOppilas viiveenSisalla = LisaaOppilas(nakyma);
+                Hae<Button>(viiveenSisalla, "buttonPaikalla").PerformClick();
+                Assert.Equal(0, viiveenSisalla.Myohastymisaika);
+
+                kello.Minutes = 12;
+                UserControlOppilas viiveenJalkeen = LisaaOppilas(nakyma);
+                Hae<Button>(viiveenJalkeen, "buttonPaikalla").PerformClick();
+                Assert.Equal(7, viiveenJalkeen.Myohastymisaika);
+            }
+        }
+
+        [Fact]
+        public void J11_TuntinakymaAvautuuEdellisenKokoonJaPaikkaan()
+        {
+            TallennaAsetukset("00:45:00", false, false, "00:03:00", true);
+            using (FormTuntinakyma nakyma = AvaaTuntinakyma())
+            {
+                nakyma.Location = new Point(123, 45);
+                nakyma.ClientSize = new Size(500, 400);
+                Application.DoEvents();
+                nakyma.Close();
+            }
+            using (FormTuntinakyma nakyma = AvaaTuntinakyma())
+            {
+                Assert.Equal(new Point(123, 45), nakyma.Location);
+                Assert.Equal(new Size(500, 400), nakyma.ClientSize);
             }
         }
     }
