@@ -285,6 +285,10 @@ namespace Takti.Tests
                 Assert.False(viive.Enabled);
                 TaytaAsetukset(asetukset, "01:02:03", true, true, "00:04:00", true);
             }
+            // Uusi asetusolio lukee tallennetun tiedoston, niin kuin uudelleen käynnistetty ohjelma.
+            System.Configuration.ApplicationSettingsBase tallennetut = (System.Configuration.ApplicationSettingsBase)
+                Activator.CreateInstance(typeof(FormAsetukset).Assembly.GetType("Takti.Properties.Settings"));
+            Assert.Equal(new TimeSpan(1, 2, 3), tallennetut["OppitunninPituus"]);
             using (FormAsetukset asetukset = new FormAsetukset())
             {
                 asetukset.Show();
