@@ -81,6 +81,7 @@ namespace Takti
         {
             FormAsetukset asetukset = new FormAsetukset();
             asetukset.ShowDialog();
+            asetukset.Dispose();
             if (!oppituntiAlkanut)
                 asetaOppitunninPituus();
         }

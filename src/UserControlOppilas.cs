@@ -207,6 +207,7 @@ namespace Takti
                     this.Myohastymisaika = arvo;
                 }
             }
+            kysy.Dispose();
         }
 
         private void vaihdaOppilaanKuvakettaToolStripMenuItem_Click(object sender, EventArgs e)
@@ -222,6 +223,7 @@ namespace Takti
             {
                 pictureBoxOppilas.ImageLocation = ofd.FileName;
             }
+            ofd.Dispose();
         }
 
         private void pictureBoxOppilas_DragDrop(object sender, DragEventArgs e)
@@ -236,7 +238,7 @@ namespace Takti
 
         private void pictureBoxOppilas_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            e.Effect = DragDropEffects.Copy;
         }
 
         private void buttonNimimuutosOK_Click(object sender, EventArgs e)

@@ -228,7 +228,7 @@ namespace Takti.Tests
                 PictureBox kuvake = Hae<PictureBox>(oppilas, "pictureBoxOppilas");
                 DataObject pudotus = new DataObject(DataFormats.FileDrop, new[] { tiedosto });
                 typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(kuvake, new object[] { new DragEventArgs(pudotus, 0, 0, 0, DragDropEffects.All, DragDropEffects.Move) });
+                    .Invoke(kuvake, new object[] { new DragEventArgs(pudotus, 0, 0, 0, DragDropEffects.All, DragDropEffects.Copy) });
                 Odota(() => kuvake.Image.Size == new Size(7, 5));
                 Assert.Equal(new Size(7, 5), kuvake.Image.Size);
 
