@@ -15,7 +15,7 @@ namespace Takti
 
         private System.Windows.Forms.Button buttonTallenna;
         private System.Windows.Forms.Button buttonPeruuta;
-        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.CheckBox checkBoxTallennaIkkunanKokoJaSijainti;
 
         /// <summary>
         /// Required designer variable.
@@ -45,7 +45,7 @@ namespace Takti
         {
             this.tabControlAsetukset = new System.Windows.Forms.TabControl();
             this.tabPageYleiset = new System.Windows.Forms.TabPage();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxTallennaIkkunanKokoJaSijainti = new System.Windows.Forms.CheckBox();
             this.tabPageOppitunti = new System.Windows.Forms.TabPage();
             this.textBoxMyohastymisajanAsetuksenViive = new System.Windows.Forms.TextBox();
             this.checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen = new System.Windows.Forms.CheckBox();
@@ -71,7 +71,7 @@ namespace Takti
             // 
             // tabPageYleiset
             // 
-            this.tabPageYleiset.Controls.Add(this.checkBox1);
+            this.tabPageYleiset.Controls.Add(this.checkBoxTallennaIkkunanKokoJaSijainti);
             this.tabPageYleiset.Location = new System.Drawing.Point(4, 22);
             this.tabPageYleiset.Name = "tabPageYleiset";
             this.tabPageYleiset.Padding = new System.Windows.Forms.Padding(3);
@@ -80,15 +80,15 @@ namespace Takti
             this.tabPageYleiset.Text = "Yleiset";
             this.tabPageYleiset.UseVisualStyleBackColor = true;
             // 
-            // checkBox1
+            // checkBoxTallennaIkkunanKokoJaSijainti
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(19, 29);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new System.Drawing.Size(280, 17);
-            this.checkBox1.TabIndex = 0;
-            this.checkBox1.Text = "Tallenna ikkunan koko ja sijainti ohjelmaa suljettaessa";
-            this.checkBox1.UseVisualStyleBackColor = true;
+            this.checkBoxTallennaIkkunanKokoJaSijainti.AutoSize = true;
+            this.checkBoxTallennaIkkunanKokoJaSijainti.Location = new System.Drawing.Point(19, 29);
+            this.checkBoxTallennaIkkunanKokoJaSijainti.Name = "checkBoxTallennaIkkunanKokoJaSijainti";
+            this.checkBoxTallennaIkkunanKokoJaSijainti.Size = new System.Drawing.Size(280, 17);
+            this.checkBoxTallennaIkkunanKokoJaSijainti.TabIndex = 0;
+            this.checkBoxTallennaIkkunanKokoJaSijainti.Text = "Tallenna ikkunan koko ja sijainti ohjelmaa suljettaessa";
+            this.checkBoxTallennaIkkunanKokoJaSijainti.UseVisualStyleBackColor = true;
             // 
             // tabPageOppitunti
             // 

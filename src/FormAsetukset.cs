@@ -14,7 +14,7 @@ namespace Takti
             checkBoxLisaaMyohastymisaikaAutomaattisesti.Checked = asetukset.LisaaMyohastymisaikaAutomaattisesti;
             checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen.Checked = asetukset.MerkitseMyohastyminenVastaTietynAjanJalkeen;
             textBoxMyohastymisajanAsetuksenViive.Text = asetukset.MyohastymisajanAsetuksenViive.ToString();
-            checkBox1.Checked = asetukset.TallennaIkkunanKokoJaSijainti;
+            checkBoxTallennaIkkunanKokoJaSijainti.Checked = asetukset.TallennaIkkunanKokoJaSijainti;
             // Tallennettu valinta ei välttämättä laukaissut CheckedChanged-tapahtumaa.
             checkBoxLisaaMyohastymisaikaAutomaattisesti_CheckedChanged(this, EventArgs.Empty);
         }
@@ -66,7 +66,7 @@ namespace Takti
             asetukset.MerkitseMyohastyminenVastaTietynAjanJalkeen = checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen.Checked;
             if (TimeSpan.TryParseExact(textBoxMyohastymisajanAsetuksenViive.Text, @"hh\:mm\:ss", null, out aika))
                 asetukset.MyohastymisajanAsetuksenViive = aika;
-            asetukset.TallennaIkkunanKokoJaSijainti = checkBox1.Checked;
+            asetukset.TallennaIkkunanKokoJaSijainti = checkBoxTallennaIkkunanKokoJaSijainti.Checked;
             asetukset.Save();
             Close();
         }

@@ -60,7 +60,7 @@ namespace Takti.Tests
             Hae<CheckBox>(asetukset, "checkBoxLisaaMyohastymisaikaAutomaattisesti").Checked = automaattinen;
             Hae<CheckBox>(asetukset, "checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen").Checked = viiveella;
             Hae<TextBox>(asetukset, "textBoxMyohastymisajanAsetuksenViive").Text = viive;
-            Hae<CheckBox>(asetukset, "checkBox1").Checked = ikkuna;
+            Hae<CheckBox>(asetukset, "checkBoxTallennaIkkunanKokoJaSijainti").Checked = ikkuna;
             Hae<Button>(asetukset, "buttonTallenna").PerformClick();
         }
 
@@ -295,9 +295,9 @@ namespace Takti.Tests
                 Assert.Equal("01:02:03", Hae<TextBox>(asetukset, "textBoxOppitunninPituus").Text);
                 Assert.Equal("00:04:00", Hae<TextBox>(asetukset, "textBoxMyohastymisajanAsetuksenViive").Text);
                 Assert.True(Hae<TextBox>(asetukset, "textBoxMyohastymisajanAsetuksenViive").Enabled);
-                Assert.True(Hae<CheckBox>(asetukset, "checkBox1").Checked);
+                Assert.True(Hae<CheckBox>(asetukset, "checkBoxTallennaIkkunanKokoJaSijainti").Checked);
                 Hae<TextBox>(asetukset, "textBoxOppitunninPituus").Text = "00:10:00";
-                Hae<CheckBox>(asetukset, "checkBox1").Checked = false;
+                Hae<CheckBox>(asetukset, "checkBoxTallennaIkkunanKokoJaSijainti").Checked = false;
                 Hae<Button>(asetukset, "buttonPeruuta").PerformClick();
             }
             TallennaAsetukset("ei aika", false, true, "00:04:00", true);
@@ -305,7 +305,7 @@ namespace Takti.Tests
             {
                 asetukset.Show();
                 Assert.Equal("01:02:03", Hae<TextBox>(asetukset, "textBoxOppitunninPituus").Text);
-                Assert.True(Hae<CheckBox>(asetukset, "checkBox1").Checked);
+                Assert.True(Hae<CheckBox>(asetukset, "checkBoxTallennaIkkunanKokoJaSijainti").Checked);
                 Assert.True(Hae<CheckBox>(asetukset, "checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen").Checked);
                 Assert.False(Hae<CheckBox>(asetukset, "checkBoxMerkitseMyohastyminenVastaTietynAjanJalkeen").Enabled);
                 Assert.False(Hae<TextBox>(asetukset, "textBoxMyohastymisajanAsetuksenViive").Enabled);
