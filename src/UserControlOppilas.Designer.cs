@@ -25,7 +25,7 @@ namespace Takti {
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             this.groupBoxOppilas = new System.Windows.Forms.GroupBox();
-            this.contextMenuStripOpiskelija = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.contextMenuStripOppilas = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.muokkaaOppilaanNimeäToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vaihdaOppilaanKuvakettaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.asetaMyöhästymisaikaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -47,7 +47,7 @@ namespace Takti {
             this.labelMyohastymisteksti = new System.Windows.Forms.Label();
             this.pictureBoxOppilas = new System.Windows.Forms.PictureBox();
             this.groupBoxOppilas.SuspendLayout();
-            this.contextMenuStripOpiskelija.SuspendLayout();
+            this.contextMenuStripOppilas.SuspendLayout();
             this.panelNimimuutos.SuspendLayout();
             this.flowLayoutPanel1.SuspendLayout();
             this.panelPlusMiinus.SuspendLayout();
@@ -57,7 +57,7 @@ namespace Takti {
             // groupBoxOppilas
             // 
             this.groupBoxOppilas.BackColor = System.Drawing.SystemColors.ControlDark;
-            this.groupBoxOppilas.ContextMenuStrip = this.contextMenuStripOpiskelija;
+            this.groupBoxOppilas.ContextMenuStrip = this.contextMenuStripOppilas;
             this.groupBoxOppilas.Controls.Add(this.panelNimimuutos);
             this.groupBoxOppilas.Controls.Add(this.flowLayoutPanel1);
             this.groupBoxOppilas.Controls.Add(this.labelMyohastymisteksti);
@@ -69,9 +69,9 @@ namespace Takti {
             this.groupBoxOppilas.TabStop = false;
             this.groupBoxOppilas.Text = "Etunimi Sukunimi";
             // 
-            // contextMenuStripOpiskelija
+            // contextMenuStripOppilas
             // 
-            this.contextMenuStripOpiskelija.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.contextMenuStripOppilas.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.muokkaaOppilaanNimeäToolStripMenuItem,
             this.vaihdaOppilaanKuvakettaToolStripMenuItem,
             this.asetaMyöhästymisaikaToolStripMenuItem,
@@ -79,8 +79,8 @@ namespace Takti {
             this.poisTunniltaToolStripMenuItem,
             this.toolStripSeparator1,
             this.poistaOppilasToolStripMenuItem});
-            this.contextMenuStripOpiskelija.Name = "contextMenuStripOppilas";
-            this.contextMenuStripOpiskelija.Size = new System.Drawing.Size(214, 164);
+            this.contextMenuStripOppilas.Name = "contextMenuStripOppilas";
+            this.contextMenuStripOppilas.Size = new System.Drawing.Size(214, 164);
             // 
             // muokkaaOppilaanNimeäToolStripMenuItem
             // 
@@ -283,7 +283,7 @@ namespace Takti {
             this.Size = new System.Drawing.Size(121, 267);
             this.groupBoxOppilas.ResumeLayout(false);
             this.groupBoxOppilas.PerformLayout();
-            this.contextMenuStripOpiskelija.ResumeLayout(false);
+            this.contextMenuStripOppilas.ResumeLayout(false);
             this.panelNimimuutos.ResumeLayout(false);
             this.panelNimimuutos.PerformLayout();
             this.flowLayoutPanel1.ResumeLayout(false);
@@ -306,7 +306,7 @@ namespace Takti {
         private System.Windows.Forms.Panel panelPlusMiinus;
         private System.Windows.Forms.TextBox textBoxPlussia;
         private System.Windows.Forms.TextBox textBoxMiinuksia;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStripOpiskelija;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripOppilas;
         private System.Windows.Forms.ToolStripMenuItem vaihdaOppilaanKuvakettaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem asetaMyöhästymisaikaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem poisTunniltaToolStripMenuItem;
