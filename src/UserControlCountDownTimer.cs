@@ -16,8 +16,6 @@ namespace Takti {
 
     public delegate void TimeOutHandler();
 
-        private TimeOutHandler timeOutHandler = null;
-
         protected int p_startHours;
         protected int p_startMinutes;
         protected int p_startSeconds;
@@ -73,14 +71,7 @@ namespace Takti {
             this.PerformLayout();
         }
         #endregion
-        public event TimeOutHandler TimeOut {
-            add {
-                timeOutHandler = (TimeOutHandler)System.Delegate.Combine(timeOutHandler, value);
-            }
-            remove {
-                timeOutHandler = (TimeOutHandler)System.Delegate.Remove(timeOutHandler, value);
-            }
-        }
+        public event TimeOutHandler TimeOut;
         public int startHours {
             get {
                 return p_startHours;
@@ -183,8 +174,8 @@ namespace Takti {
         if((Hours == 0) && (Minutes == 0) && (Seconds == 0)) {
             // The handler runs before Stop, so a handler that calls Start is undone by the Stop
             // below.
-            if (timeOutHandler != null) {
-                timeOutHandler();
+            if (TimeOut != null) {
+                TimeOut();
             }
             this.Stop();
             UpdateLabel();
