@@ -160,11 +160,7 @@ namespace Takti {
     protected void UpdateLabel() {
         // "00" pads to at least two digits. Hours above 99 print in full, e.g. 123 gives
         // "123:00:00".
-        string realHours = string.Format("{0:00}",this.Hours);
-        string realMinutes = string.Format("{0:00}",this.Minutes);
-        string realSeconds = string.Format("{0:00}",this.Seconds);
-        
-        labelClock.Text = realHours + ":" + realMinutes + ":" + realSeconds;
+        labelClock.Text = string.Format("{0:00}:{1:00}:{2:00}", this.Hours, this.Minutes, this.Seconds);
     }
     /// <summary>
     /// Fires once a second. TimeOut is raised on the tick after the clock reaches 00:00:00, so
