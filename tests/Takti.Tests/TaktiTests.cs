@@ -80,7 +80,7 @@ namespace Takti.Tests
         }
 
         [Fact]
-        public void J1_KaynnistysAvaaKirjautumisikkunanLogoineen()
+        public void KaynnistysAvaaKirjautumisikkunanLogoineen()
         {
             string otsikko = null;
             Image logo = null;
@@ -96,7 +96,7 @@ namespace Takti.Tests
         }
 
         [Fact]
-        public void J2_JokainenKirjautuminenAvaaUudenTuntinakymanJaKirjautumisikkunaJaaAuki()
+        public void JokainenKirjautuminenAvaaUudenTuntinakymanJaKirjautumisikkunaJaaAuki()
         {
             using (FormKirjautuminen kirjautuminen = new FormKirjautuminen())
             {
@@ -111,7 +111,7 @@ namespace Takti.Tests
         }
 
         [Fact]
-        public void J3_OppilaanLisaysJaPoisto()
+        public void OppilaanLisaysJaPoisto()
         {
             using (FormTuntinakyma nakyma = AvaaTuntinakyma())
             {
@@ -126,7 +126,7 @@ namespace Takti.Tests
         }
 
         [Fact]
-        public void J4_PaikallaJaPoissaVaihtavatVainLasnaolon()
+        public void PaikallaJaPoissaVaihtavatVainLasnaolon()
         {
             using (FormTuntinakyma nakyma = AvaaTuntinakyma())
             {
@@ -161,7 +161,7 @@ namespace Takti.Tests
         }
 
         [Fact]
-        public void J5_PlussatJaMiinuksetKasvavatJaVirheellinenTekstiAlkaaAlusta()
+        public void PlussatJaMiinuksetKasvavatJaVirheellinenTekstiAlkaaAlusta()
         {
             using (FormTuntinakyma nakyma = AvaaTuntinakyma())
             {
@@ -181,7 +181,7 @@ namespace Takti.Tests
         }
 
         [Fact]
-        public void J6_NimenMuokkausVaihtaaKortinOtsikon()
+        public void NimenMuokkausVaihtaaKortinOtsikon()
         {
             using (FormTuntinakyma nakyma = AvaaTuntinakyma())
             {
@@ -200,7 +200,7 @@ namespace Takti.Tests
         [InlineData("0", "Myöh. 0 min.", false)]
         [InlineData("-3", "Myöh. 00 min.", false)]
         [InlineData("abc", "Myöh. 00 min.", false)]
-        public void J7_MyohastymisaikaKysytaanDialogilla(string syote, string teksti, bool nakyy)
+        public void MyohastymisaikaKysytaanDialogilla(string syote, string teksti, bool nakyy)
         {
             using (FormTuntinakyma nakyma = AvaaTuntinakyma())
             {
@@ -218,7 +218,7 @@ namespace Takti.Tests
         }
 
         [Fact]
-        public void J8_KuvaVaihtuuPudotetullaTiedostollaJaPeruttuDialogiJattaaSen()
+        public void KuvaVaihtuuPudotetullaTiedostollaJaPeruttuDialogiJattaaSen()
         {
             string tiedosto = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "takti-testikuva.png");
             using (Bitmap kuva = new Bitmap(7, 5)) kuva.Save(tiedosto, System.Drawing.Imaging.ImageFormat.Png);
@@ -240,7 +240,7 @@ namespace Takti.Tests
         }
     
         [Fact]
-        public void J9_KelloNayttaaPituudenJaLaskeeAlasAikakatkaisuun()
+        public void KelloNayttaaPituudenJaLaskeeAlasAikakatkaisuun()
         {
             TallennaAsetukset("00:00:02", false, false, "00:03:00", false);
             using (FormTuntinakyma nakyma = AvaaTuntinakyma())
@@ -265,7 +265,7 @@ namespace Takti.Tests
         }
 
         [Fact]
-        public void J10_AsetusdialogiTallentaaOKllaJaPeruutaEiTallenna()
+        public void AsetusdialogiTallentaaOKllaJaPeruutaEiTallenna()
         {
             TallennaAsetukset("00:45:00", false, false, "00:03:00", false);
             using (FormAsetukset asetukset = new FormAsetukset())
@@ -313,7 +313,7 @@ namespace Takti.Tests
         }
 
         [Fact]
-        public void J11_OppitunninPituusAsettaaKellonEnnenTunninAlkua()
+        public void OppitunninPituusAsettaaKellonEnnenTunninAlkua()
         {
             TallennaAsetukset("00:30:00", false, false, "00:03:00", false);
             using (FormTuntinakyma nakyma = AvaaTuntinakyma())
@@ -333,7 +333,7 @@ namespace Takti.Tests
         }
 
         [Fact]
-        public void J11_MyohastymisaikaLisataanAutomaattisestiTunninAlettua()
+        public void MyohastymisaikaLisataanAutomaattisestiTunninAlettua()
         {
             TallennaAsetukset("00:20:00", true, false, "00:03:00", false);
             using (FormTuntinakyma nakyma = AvaaTuntinakyma())
@@ -363,7 +363,7 @@ namespace Takti.Tests
         }
 
         [Fact]
-        public void J11_TuntinakymaAvautuuEdellisenKokoonJaPaikkaan()
+        public void TuntinakymaAvautuuEdellisenKokoonJaPaikkaan()
         {
             TallennaAsetukset("00:45:00", false, false, "00:03:00", true);
             using (FormTuntinakyma nakyma = AvaaTuntinakyma())
